@@ -10,6 +10,7 @@ using System.Web.Services;
 using SOLSALOR.SFDC.WebServices.MemberProfileRep;
 using SOLSALOR.SFDC.WebServices;
 using System.Linq;
+using ibsinfo = SOLSALOR.SFDC.WebServices.CurrentBalanceReport.ibsinfo;
 
 namespace SOLSALOR.SFDC.WebServices.MemberProfileRep
 {

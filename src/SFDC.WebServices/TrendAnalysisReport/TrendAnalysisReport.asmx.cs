@@ -12,7 +12,7 @@ using System.Security.Cryptography;
 using SOLSALOR.SFDC.WebServices;
 using System.Net.Security;
 using System.Security.Cryptography.Xml;
-using SOLSALOR.SFDC.Util;
+using ibsinfo = SOLSALOR.SFDC.WebServices.CurrentBalanceReport.ibsinfo;
 using System.Web.Configuration;
 using System.Data.SqlClient;
 using System.Data;

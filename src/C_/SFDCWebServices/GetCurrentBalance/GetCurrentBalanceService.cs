@@ -7,6 +7,14 @@ using System.Web.Services;
 
 namespace SOLSALOR.SFDC.WebServices.CurrentBalanceReport
 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    public interface ICurrentBalanceReport_WSSoap
+    {
+        ibsinfo ibsinfoValue { get; set; }
+
+        SF_GetCurrentBal_PFResponseGetCurrentBalanceResponse SF_GetCurrentBal_PF(SF_GetCurrentBal_PFGetCurrentBalanceRequest request, out string cid);
+    }
+
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,4 +1,6 @@
 namespace SOLSALOR.SFDC.WebServices.TrendAnalysisReport {
+    using ibsinfo = SOLSALOR.SFDC.WebServices.CurrentBalanceReport.ibsinfo;
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.SerializableAttribute()]
@@ -157,5 +159,324 @@ namespace SOLSALOR.SFDC.WebServices.TrendAnalysisReport {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:iwaysoftware:ibse:jul2003:SF_GetTrendAnalysis_PF:response")]
     public partial class SF_GetTrendAnalysis_PFResponseGetTrendAnalysisResponseBackendMessageFieldID {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    public interface ITrendAnalysisReport_WSSoap {
+        
+        ibsinfo ibsinfoValue { get; set; }
+        
+        SF_GetTrendAnalysis_PFResponseGetTrendAnalysisResponse SF_GetTrendAnalysis_PF(SF_GetTrendAnalysis_PFGetTrendAnalysisRequest request, out string cid);
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:iwaysoftware:ibse:jul2003:SF_GetTrendAnalysis_PF")]
+    public partial class SF_GetTrendAnalysis_PFGetTrendAnalysisRequest {
+        
+        private string customerIDField;
+        
+        public string CustomerID {
+            get {
+                return this.customerIDField;
+            }
+            set {
+                this.customerIDField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:iwaysoftware:ibse:jul2003:SF_GetTrendAnalysis_PF:response")]
+    public partial class SF_GetTrendAnalysis_PFResponseGetTrendAnalysisResponse {
+        
+        private bool statusField;
+        
+        private int docketNumberField;
+        
+        private string updatedDateField;
+        
+        private SF_GetTrendAnalysis_PFResponseGetTrendAnalysisResponseBackendMessage backendMessageField;
+        
+        private System.Collections.Generic.List<Quarter> quarterListField;
+        
+        public bool status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        public int DocketNumber {
+            get {
+                return this.docketNumberField;
+            }
+            set {
+                this.docketNumberField = value;
+            }
+        }
+        
+        public string UpdatedDate {
+            get {
+                return this.updatedDateField;
+            }
+            set {
+                this.updatedDateField = value;
+            }
+        }
+        
+        public SF_GetTrendAnalysis_PFResponseGetTrendAnalysisResponseBackendMessage BackendMessage {
+            get {
+                return this.backendMessageField;
+            }
+            set {
+                this.backendMessageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Quarter", IsNullable=false)]
+        public System.Collections.Generic.List<Quarter> QuarterList {
+            get {
+                return this.quarterListField;
+            }
+            set {
+                this.quarterListField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:iwaysoftware:ibse:jul2003:SF_GetTrendAnalysis_PF:response", IncludeInSchema=false)]
+    public enum ItemsChoiceType {
+        
+        /// <remarks/>
+        AFSPlusTradingAssetsQuarter,
+        
+        /// <remarks/>
+        AdditionsToLossResPerDollarQuarter,
+        
+        /// <remarks/>
+        AdjtoSecuritiesQuarter,
+        
+        /// <remarks/>
+        AdjustedTangibleCapitalDivByAssetsQuarter,
+        
+        /// <remarks/>
+        AssetGrowthPerQuarter,
+        
+        /// <remarks/>
+        BegGAAPCapitalBalQuarter,
+        
+        /// <remarks/>
+        BrokeredDepositsDivByAssetsQuarter,
+        
+        /// <remarks/>
+        CashFFSecDivByAssetsQuarter,
+        
+        /// <remarks/>
+        CommAndIndustrialLoansQuarter,
+        
+        /// <remarks/>
+        CommNRELoansDivByAssetsQuarter,
+        
+        /// <remarks/>
+        CommRELoansDivByAssetsQuarter,
+        
+        /// <remarks/>
+        ConsumerLoansDivByAssetsQuarter,
+        
+        /// <remarks/>
+        ConstructionLoansDivByAssetsQuarter,
+        
+        /// <remarks/>
+        DepositsGreaterThan100KByAssetsQuarter,
+        
+        /// <remarks/>
+        DirectInvestinREDivByAssetsQuarter,
+        
+        /// <remarks/>
+        DividendsCommonStockQuarter,
+        
+        /// <remarks/>
+        DividendsPreferredStockQuarter,
+        
+        /// <remarks/>
+        EndGAAPCapitalBalQuarter,
+        
+        /// <remarks/>
+        SOLSALORAdvancesDivByAssetsQuarter,
+        
+        /// <remarks/>
+        SOLSALORAdvancesQuarter,
+        
+        /// <remarks/>
+        FirstMtg1To4FamLoansDivByAssetQuarter,
+        
+        /// <remarks/>
+        GAAPCapitalQuarter,
+        
+        /// <remarks/>
+        GAAPCaptialDivByAssetsQuarter,
+        
+        /// <remarks/>
+        GeneralLossReserveQuarter,
+        
+        /// <remarks/>
+        IncomeTaxDivByAAQuarter,
+        
+        /// <remarks/>
+        IncomeTaxQuarter,
+        
+        /// <remarks/>
+        IntangibleAssetsQuarter,
+        
+        /// <remarks/>
+        InterestExpenseDivByAAQuarter,
+        
+        /// <remarks/>
+        InterestExpenseQuarter,
+        
+        /// <remarks/>
+        InterestIncomeDivByAAQuarter,
+        
+        /// <remarks/>
+        InterestIncomeQuarter,
+        
+        /// <remarks/>
+        Loans30To89DaysDelDivByAssetsQuarter,
+        
+        /// <remarks/>
+        LoansGreaterThan90DaysDelDivByAssetsQuarter,
+        
+        /// <remarks/>
+        MultifamLoansDivByAssetsQuarter,
+        
+        /// <remarks/>
+        NetChargeoffsPeriodQuarter,
+        
+        /// <remarks/>
+        NetIncomePeriodQuarter,
+        
+        /// <remarks/>
+        NetIncomeQuarter,
+        
+        /// <remarks/>
+        NetIncomeYTDQuarter,
+        
+        /// <remarks/>
+        NetInterestIncomeDivByAAQuarter,
+        
+        /// <remarks/>
+        NetInterestIncomeQuarter,
+        
+        /// <remarks/>
+        NetNonOperatingIncomeDivByAAQuarter,
+        
+        /// <remarks/>
+        NetOperatingIncomeDivByAAQuarter,
+        
+        /// <remarks/>
+        NetOperatingIncomePeriodQuarter,
+        
+        /// <remarks/>
+        NetOperatingIncomeQuarter,
+        
+        /// <remarks/>
+        NetOperatingIncomeYTDQuarter,
+        
+        /// <remarks/>
+        NonAccuralLoansDivByAssetsQuarter,
+        
+        /// <remarks/>
+        NonOperatingIncomeQuarter,
+        
+        /// <remarks/>
+        OnetoFoursPlusSecurDivByBorrowingsQuarter,
+        
+        /// <remarks/>
+        OperatingExpenseDivByAAQuarter,
+        
+        /// <remarks/>
+        OperatingExpenseQuarter,
+        
+        /// <remarks/>
+        OperatingMarginDivByAAQuarter,
+        
+        /// <remarks/>
+        OtherAdjustmentsQuarter,
+        
+        /// <remarks/>
+        OtherOperatingIncomeDivByAAQuarter,
+        
+        /// <remarks/>
+        OtherOperatingIncomeQuarter,
+        
+        /// <remarks/>
+        ProvisionsforLoanLossDivByAAQuarter,
+        
+        /// <remarks/>
+        ProvisionsforLossesQuarter,
+        
+        /// <remarks/>
+        ReportingPeriodEndingQuarter,
+        
+        /// <remarks/>
+        RepossessedAssetsDivByAssetsQuarter,
+        
+        /// <remarks/>
+        RestructuredLoansDivByAssetsQuarter,
+        
+        /// <remarks/>
+        ReturnOnAssetsYTDAnnualQuarter,
+        
+        /// <remarks/>
+        ReturnonAssetsPerAnnQuarter,
+        
+        /// <remarks/>
+        ReturnonAssetsYTDAnnQuarter,
+        
+        /// <remarks/>
+        ReturnonEquityPerAnnQuarter,
+        
+        /// <remarks/>
+        ReturnonEquityYTDAnnQuarter,
+        
+        /// <remarks/>
+        SecondMtg1To4FamLoansDivByAssetQuarter,
+        
+        /// <remarks/>
+        TangibleCapitalDivByAssetsQuarter,
+        
+        /// <remarks/>
+        TangibleCapitalQuarter,
+        
+        /// <remarks/>
+        Tier1CapitalRatioQuarter,
+        
+        /// <remarks/>
+        TotalAssetsQuarter,
+        
+        /// <remarks/>
+        TotalBorrowingsDivByAssetsQuarter,
+        
+        /// <remarks/>
+        TotalDepositsDivByAssetsQuarter,
+        
+        /// <remarks/>
+        TotalLossReserveDivByAssetsQuarter,
+        
+        /// <remarks/>
+        TotalProblemAssetsDivByAssetsQuarter,
     }
 }

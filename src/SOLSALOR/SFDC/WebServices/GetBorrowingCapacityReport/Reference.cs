@@ -6,6 +6,14 @@ namespace SOLSALOR.SFDC.WebServices.GetBorrowingCapacityReport {
     using System.ComponentModel;
     using System.Web.Services;
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    public interface IGetBorrowingCapacityReport_WSSoap {
+        
+        ibsinfo ibsinfoValue { get; set; }
+        
+        SF_GetBorCap_PFResponseGetBorCapResponse SF_GetBorCap_PF(SF_GetBorCap_PFGetBorCapRequest request, out string cid);
+    }
+
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:schemas-iwaysoftware-com:iwse", IsNullable=false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
