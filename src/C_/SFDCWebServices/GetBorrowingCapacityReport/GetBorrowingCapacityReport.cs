@@ -31,7 +31,7 @@ namespace SOLSALOR.SFDC.WebServices.GetBorrowingCapacityReport
             decimal CStockBalAvail = Convert.ToDecimal(detail.cif.CAPSTOCK_BAL.Value) - Convert.ToDecimal(detail.cif.CAPSTOCK_MSIR.Value) - Convert.ToDecimal(detail.cif.CAPSTOCK_MPF_REQ.Value);
             response.BorrowingCapacityInfo.CStockBalAvail = CStockBalAvail;
             response.BorrowingCapacityInfo.COM_BAL = Convert.ToDecimal(detail.cif.COM_BAL.Value);
-            response.BorrowingCapacityInfo.IDEAL_BAL = Convert.ToDecimal(detail.cif.IDEAL_LINE.Value);
+            response.BorrowingCapacityInfo.IDEAL_BAL = Convert.ToDecimal(detail.cif.IDEAL_BAL.Value);
             response.BorrowingCapacityInfo.OTHRC_BAL = Convert.ToDecimal(detail.cif.OTHRC_BAL.Value);
             decimal TotalBorrCap = CStockBalAvail / 0.045M;
             response.BorrowingCapacityInfo.TotalBorrCap = TotalBorrCap;
