@@ -47,7 +47,7 @@ namespace SFDCWebServices.Tests
         public void MemberProfile_WithNoDisbursedLoanAndNoCycle_LeavesThosePartsEmpty()
         {
             NewMember(7102);
-            Loan(7102, 1, disbursed: Today.AddDays(3), matures: Today.AddYears(3), rate: 9, balance: 9, prepay: "9");
+            Loan(7102, 4, disbursed: Today.AddDays(3), matures: Today.AddYears(3), rate: 9, balance: 9, prepay: "9");
 
             XElement result = Call("MemberProfileRep", "SF_GetMemberProfile_PF", 7102);
 
@@ -136,7 +136,7 @@ namespace SFDCWebServices.Tests
         [Fact]
         public void TrendAnalysis_AnswersTheNewestFiveCyclesNewestFirst()
         {
-            Execute("DELETE FROM dbo.\"CRS_WT_TARMEMBER\" WHERE docket = 7401");
+            Forget(7401);
             for (int cycle = 1; cycle <= 6; cycle++)
                 Execute("INSERT INTO dbo.\"CRS_WT_TARMEMBER\" (docket, cycle, assets, tangcapital) VALUES (7401, @p0, @p1, NULL)", 202000 + cycle, cycle * 1000.0);
 
@@ -152,8 +152,7 @@ namespace SFDCWebServices.Tests
         [Fact]
         public void ACustomerIdWithNoMember_FaultsWhereTheServiceReadsCif()
         {
-            NewMember(7501);
-            Execute("DELETE FROM dbo.\"CIF\" WHERE \"DOCKET\" = 7501");
+            Forget(7501);
 
             Assert.Contains("Fault", Post("MemberProfileRep", "SF_GetMemberProfile_PF", 7501).Name.LocalName);
             Assert.Contains("Fault", Post("CurrentBalanceReport", "SF_GetCurrentBal_PF", 7501).Name.LocalName);
@@ -164,16 +163,20 @@ namespace SFDCWebServices.Tests
 
         private static void NewMember(int docket)
         {
+            Forget(docket);
+            Execute("INSERT INTO dbo.\"CIF\" VALUES (@p0, 100, 200, 300, 1000, 2000, 50, 10, 20, 30, 40, 60, 5000, 10000, 1000, 500, 120, 80, 70, 5, 3, 15, 25, 35, 2, 3, 4, 'OK')", docket);
+        }
+
+        private static void Forget(int docket)
+        {
             Execute("DELETE FROM dbo.\"CIF\" WHERE \"DOCKET\" = @p0", docket);
             Execute("DELETE FROM dbo.\"LOAN\" WHERE \"DOCKET\" = @p0", docket);
             Execute("DELETE FROM dbo.\"Z_COL_WORKSHEET_DETAIL\" WHERE \"PERSONAL_NO\" = @p0", docket.ToString());
             Execute("DELETE FROM dbo.\"CRS_WT_TARMEMBER\" WHERE docket = @p0", docket);
-            Execute("INSERT INTO dbo.\"CIF\" VALUES (@p0, 100, 200, 300, 1000, 2000, 50, 10, 20, 30, 40, 60, 5000, 10000, 1000, 500, 120, 80, 70, 5, 3, 15, 25, 35, 2, 3, 4, 'OK')", docket);
         }
 
         private static void Loan(int docket, int account, DateTime disbursed, DateTime matures, double rate, double balance, string prepay)
         {
-            Execute("DELETE FROM dbo.\"LOAN\" WHERE \"ACCOUNT\" = @p0", (double)account);
             Execute("INSERT INTO dbo.\"LOAN\" VALUES (@p0, @p1, @p2, 7, 'T1', @p3, @p4, 2000, NULL, @p5, @p6)", (double)account, docket, matures, rate, balance, prepay, disbursed);
         }
 

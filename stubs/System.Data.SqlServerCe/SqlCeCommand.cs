@@ -29,7 +29,7 @@ namespace System.Data.SqlServerCe
             set { command.CommandText = ToPostgreSql(value); }
         }
 
-        internal static string ToPostgreSql(string sql)
+        private static string ToPostgreSql(string sql)
         {
             sql = BracketedName.Replace(sql, "\"$1\"");
             Match top = Top.Match(sql);
