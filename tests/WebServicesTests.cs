@@ -154,9 +154,9 @@ namespace SFDCWebServices.Tests
         {
             Forget(7501);
 
-            Assert.Contains("Fault", Post("MemberProfileRep", "SF_GetMemberProfile_PF", 7501).Name.LocalName);
-            Assert.Contains("Fault", Post("CurrentBalanceReport", "SF_GetCurrentBal_PF", 7501).Name.LocalName);
-            Assert.Contains("Fault", Post("GetBorrowingCapacityReport", "SF_GetBorCap_PF", 7501).Name.LocalName);
+            Assert.Equal("Fault", Post("MemberProfileRep", "SF_GetMemberProfile_PF", 7501).Name.LocalName);
+            Assert.Equal("Fault", Post("CurrentBalanceReport", "SF_GetCurrentBal_PF", 7501).Name.LocalName);
+            Assert.Equal("Fault", Post("GetBorrowingCapacityReport", "SF_GetBorCap_PF", 7501).Name.LocalName);
             XElement trend = Call("TrendAnalysisReport", "SF_GetTrendAnalysis_PF", 7501);
             Assert.Null(Find(trend, "Quarter"));
         }
