@@ -150,12 +150,17 @@ namespace SFDCWebServices.Tests
         }
 
         [Fact]
-        public void ACustomerIdWithNoMember_FaultsWhereTheServiceReadsCif()
+        public void ACustomerIdWithNoMember_AnswersNoFigures_AndFaultsWhereTheServiceTakesTheSingleCifRow()
         {
             Forget(7501);
 
-            Assert.Equal("Fault", Post("MemberProfileRep", "SF_GetMemberProfile_PF", 7501).Name.LocalName);
-            Assert.Equal("Fault", Post("CurrentBalanceReport", "SF_GetCurrentBal_PF", 7501).Name.LocalName);
+            XElement profile = Call("MemberProfileRep", "SF_GetMemberProfile_PF", 7501);
+            Assert.Equal(0m, Decimal(profile, "Current_Balance"));
+            Assert.Equal(0m, Decimal(profile, "Ideal_Way_Credit_LineOut"));
+            Assert.Equal("7501", Text(profile, "DocketNumber"));
+            XElement balance = Call("CurrentBalanceReport", "SF_GetCurrentBal_PF", 7501);
+            Assert.Equal(0m, Decimal(balance, "CurrentBalance"));
+            Assert.Equal("7501", Text(balance, "DocketNumber"));
             Assert.Equal("Fault", Post("GetBorrowingCapacityReport", "SF_GetBorCap_PF", 7501).Name.LocalName);
             XElement trend = Call("TrendAnalysisReport", "SF_GetTrendAnalysis_PF", 7501);
             Assert.Null(Find(trend, "Quarter"));

@@ -46,7 +46,8 @@ namespace SOLSALOR.SFDC.WebServices.MemberProfileRep
                                    orderby crs.cycle descending
                                    select crs).FirstOrDefault();
             response.Date_Updated = DateTime.Now.ToShortDateString();
-            response.Current_Balance = Convert.ToDecimal(memberCif.COM_BAL + memberCif.IDEAL_BAL + memberCif.OTHRC_BAL);
+            if (memberCif != null)
+                response.Current_Balance = Convert.ToDecimal(memberCif.COM_BAL + memberCif.IDEAL_BAL + memberCif.OTHRC_BAL);
             if (memberLastLoan != null)
             {
                 response.Most_Recent_Disbursement = memberLastLoan.DISB_DATE.ToString();
@@ -63,20 +64,23 @@ namespace SOLSALOR.SFDC.WebServices.MemberProfileRep
                 response.Tangible_Capital = (decimal)crsTargetMember.tangcapital.Value;
                 response.Tangible_Capital_Assets = (decimal)crsTargetMember.tangcapass.Value;
             }
-            response.Ideal_Way_Credit_LineCred = (decimal)memberCif.IDEAL_LINE.Value;
-            response.Ideal_Way_Credit_LineCred = 0;//EMPTY
-            response.Ideal_Way_Credit_LineOut = (decimal)memberCif.IDEAL_BAL.Value;
-            response.Mortgage_FunderCred = (decimal)memberCif.OTHER_LINES.Value;
-            response.Mortgage_FunderOut = (decimal)memberCif.OTHRC_BAL.Value;
-            response.Letters_of_Credit = (decimal)memberCif.LOC_BAL.Value;
-            response.Notional_SwapsOut = (decimal)memberCif.SWAP_PRIN.Value;
-            response.Notional_SwapsQty = Int16.Parse(memberCif.NO_OF_SWAPS.ToString());
-            response.Notional_CapsOut = (decimal)memberCif.CAPS_PRIN.Value;
-            response.Notional_CapsQty = Int16.Parse(memberCif.NO_OF_CAPS.ToString());
-            response.Notional_FloorsOut = (decimal)memberCif.FLOORS_PRIN.Value;
-            response.Notional_FloorsQty = Int16.Parse(memberCif.NO_OF_FLOORS.ToString());
-            response.Daily_Overnight = (decimal)memberCif.TERM_DEP_BAL.Value;
-            response.Rollover_Overnight = (decimal)memberCif.RO_DEP_BAL.Value;
+            if (memberCif != null)
+            {
+                response.Ideal_Way_Credit_LineCred = (decimal)memberCif.IDEAL_LINE.Value;
+                response.Ideal_Way_Credit_LineCred = 0;//EMPTY
+                response.Ideal_Way_Credit_LineOut = (decimal)memberCif.IDEAL_BAL.Value;
+                response.Mortgage_FunderCred = (decimal)memberCif.OTHER_LINES.Value;
+                response.Mortgage_FunderOut = (decimal)memberCif.OTHRC_BAL.Value;
+                response.Letters_of_Credit = (decimal)memberCif.LOC_BAL.Value;
+                response.Notional_SwapsOut = (decimal)memberCif.SWAP_PRIN.Value;
+                response.Notional_SwapsQty = Int16.Parse(memberCif.NO_OF_SWAPS.ToString());
+                response.Notional_CapsOut = (decimal)memberCif.CAPS_PRIN.Value;
+                response.Notional_CapsQty = Int16.Parse(memberCif.NO_OF_CAPS.ToString());
+                response.Notional_FloorsOut = (decimal)memberCif.FLOORS_PRIN.Value;
+                response.Notional_FloorsQty = Int16.Parse(memberCif.NO_OF_FLOORS.ToString());
+                response.Daily_Overnight = (decimal)memberCif.TERM_DEP_BAL.Value;
+                response.Rollover_Overnight = (decimal)memberCif.RO_DEP_BAL.Value;
+            }
             response.status = true;
             response.DocketNumber = Int32.Parse(docket.ToString());
             response.BackendMessage = new SF_GetMemberProfile_PFResponseGetMemProfileResponseBackendMessage();

@@ -31,8 +31,8 @@ namespace SOLSALOR.SFDC.WebServices.TrendAnalysisReport
     {
         public ibsinfo ibsinfoValue
         {
-            get { return ibsinfoValue; }
-            set { }
+            get;
+            set;
         }
 
         private void AddTrendItemValues(ref decimal[] trendItems, decimal? trendItemsVal, ref ItemsChoiceType[] trendItemsElementNames, ItemsChoiceType trendItemsElementNamesVal, ref int i)

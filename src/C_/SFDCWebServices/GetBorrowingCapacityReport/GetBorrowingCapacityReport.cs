@@ -104,7 +104,7 @@ namespace SOLSALOR.SFDC.WebServices.GetBorrowingCapacityReport
             response.CollateralData.CollateralTypes = new System.Collections.Generic.List<SF_GetBorCap_PFResponseGetBorCapResponseCollateralDataCollateral>();
             try
             {
-                var detailCollateral = d1c.Z_COL_WORKSHEET_DETAILs.Where(col => col.PERSONAL_NO == request.CustomerID).Select(col => new { col = col });
+                var detailCollateral = d1c.Z_COL_WORKSHEET_DETAILs.Where(col => col.PERSONAL_NO == docket.ToString()).Select(col => new { col = col });
                 int rowCount = 0;
                 foreach (var row in detailCollateral)
                 {

@@ -31,7 +31,8 @@ namespace SOLSALOR.SFDC.WebServices.CurrentBalanceReport
             DataClasses1DataContext dc = new DataClasses1DataContext();
             CIF cif = dc.CIFs.Where(c => c.DOCKET == docket).SingleOrDefault();
 
-            response.CurrentBalance = Convert.ToDecimal(cif.COM_BAL + cif.IDEAL_BAL + cif.OTHRC_BAL);
+            if (cif != null)
+                response.CurrentBalance = Convert.ToDecimal(cif.COM_BAL + cif.IDEAL_BAL + cif.OTHRC_BAL);
 
             DateTime? recentDisbDate = dc.LOANs.Where(maxloan => maxloan.DOCKET == docket && maxloan.DISB_DATE < DateTime.Now).Select(maxloan => maxloan.DISB_DATE).Max();
 
@@ -42,7 +43,7 @@ namespace SOLSALOR.SFDC.WebServices.CurrentBalanceReport
 
 
             int i = 1;
-            SF_GetCurrentBal_PFResponseGetCurrentBalanceResponseAdvance[] ResultArray = new SF_GetCurrentBal_PFResponseGetCurrentBalanceResponseAdvance[1];
+            SF_GetCurrentBal_PFResponseGetCurrentBalanceResponseAdvance[] ResultArray = new SF_GetCurrentBal_PFResponseGetCurrentBalanceResponseAdvance[0];
             foreach (LOAN advance in advances)
             {
                 SF_GetCurrentBal_PFResponseGetCurrentBalanceResponseAdvance add = new SF_GetCurrentBal_PFResponseGetCurrentBalanceResponseAdvance();
