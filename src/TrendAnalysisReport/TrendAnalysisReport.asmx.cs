@@ -54,164 +54,164 @@ namespace SOLSALOR.SFDC.WebServices.TrendAnalysisReport
             cid = docket.ToString();
             var db = new DataClasses1DataContext();
 
-            var ibsinfo = db.CRS_WT_TARMEMBERs.Where(crs => crs.docket == docket).OrderByDescending(crs => crs.cycle).Take(5);
+            var memberQuarters = db.CRS_WT_TARMEMBERs.Where(crs => crs.docket == docket).OrderByDescending(crs => crs.cycle).Take(5);
 
             SF_GetTrendAnalysis_PFResponseGetTrendAnalysisResponse getTrendAnalysisresponse = new SF_GetTrendAnalysis_PFResponseGetTrendAnalysisResponse();
             getTrendAnalysisresponse.QuarterList = new List<Quarter>();
             int i;
 
-            foreach (CRS_WT_TARMEMBER ibs in ibsinfo)
+            foreach (CRS_WT_TARMEMBER memberQuarter in memberQuarters)
             {
                 //Start quarter part 
                 i = 0;
                 decimal[] trendItems = new decimal[i + 1];
                 ItemsChoiceType[] trendItemsElementNames = new ItemsChoiceType[i + 1];
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.secsaleass), ref trendItemsElementNames, ItemsChoiceType.AFSPlusTradingAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.secsaleass), ref trendItemsElementNames, ItemsChoiceType.AFSPlusTradingAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.lossresaddq), ref trendItemsElementNames, ItemsChoiceType.AdditionsToLossResPerDollarQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.lossresaddq), ref trendItemsElementNames, ItemsChoiceType.AdditionsToLossResPerDollarQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.adjmktequq), ref trendItemsElementNames, ItemsChoiceType.AdjtoSecuritiesQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.adjmktequq), ref trendItemsElementNames, ItemsChoiceType.AdjtoSecuritiesQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.AdjustedTangibleCapitalOverAssets), ref trendItemsElementNames, ItemsChoiceType.AdjustedTangibleCapitalDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.AdjustedTangibleCapitalOverAssets), ref trendItemsElementNames, ItemsChoiceType.AdjustedTangibleCapitalDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.assetgrowq), ref trendItemsElementNames, ItemsChoiceType.AssetGrowthPerQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.assetgrowq), ref trendItemsElementNames, ItemsChoiceType.AssetGrowthPerQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.beggaapcapq), ref trendItemsElementNames, ItemsChoiceType.BegGAAPCapitalBalQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.beggaapcapq), ref trendItemsElementNames, ItemsChoiceType.BegGAAPCapitalBalQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.brokdepass), ref trendItemsElementNames, ItemsChoiceType.BrokeredDepositsDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.brokdepass), ref trendItemsElementNames, ItemsChoiceType.BrokeredDepositsDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.bvsecass), ref trendItemsElementNames, ItemsChoiceType.CashFFSecDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.bvsecass), ref trendItemsElementNames, ItemsChoiceType.CashFFSecDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.CommercialIndustrialLoansOverAssets), ref trendItemsElementNames, ItemsChoiceType.CommAndIndustrialLoansQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.CommercialIndustrialLoansOverAssets), ref trendItemsElementNames, ItemsChoiceType.CommAndIndustrialLoansQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.comnrelnass), ref trendItemsElementNames, ItemsChoiceType.CommNRELoansDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.comnrelnass), ref trendItemsElementNames, ItemsChoiceType.CommNRELoansDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.comrelnass), ref trendItemsElementNames, ItemsChoiceType.CommRELoansDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.comrelnass), ref trendItemsElementNames, ItemsChoiceType.CommRELoansDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.conloanass), ref trendItemsElementNames, ItemsChoiceType.ConstructionLoansDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.conloanass), ref trendItemsElementNames, ItemsChoiceType.ConstructionLoansDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.conlnass), ref trendItemsElementNames, ItemsChoiceType.ConsumerLoansDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.conlnass), ref trendItemsElementNames, ItemsChoiceType.ConsumerLoansDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.dep100ass), ref trendItemsElementNames, ItemsChoiceType.DepositsGreaterThan100KByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.dep100ass), ref trendItemsElementNames, ItemsChoiceType.DepositsGreaterThan100KByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.dirinvreass), ref trendItemsElementNames, ItemsChoiceType.DirectInvestinREDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.dirinvreass), ref trendItemsElementNames, ItemsChoiceType.DirectInvestinREDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.divcomstq), ref trendItemsElementNames, ItemsChoiceType.DividendsCommonStockQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.divcomstq), ref trendItemsElementNames, ItemsChoiceType.DividendsCommonStockQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.divprestkq), ref trendItemsElementNames, ItemsChoiceType.DividendsPreferredStockQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.divprestkq), ref trendItemsElementNames, ItemsChoiceType.DividendsPreferredStockQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.endgaapcap), ref trendItemsElementNames, ItemsChoiceType.EndGAAPCapitalBalQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.endgaapcap), ref trendItemsElementNames, ItemsChoiceType.EndGAAPCapitalBalQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.advancesass), ref trendItemsElementNames, ItemsChoiceType.SOLSALORAdvancesDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.advancesass), ref trendItemsElementNames, ItemsChoiceType.SOLSALORAdvancesDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.advances), ref trendItemsElementNames, ItemsChoiceType.SOLSALORAdvancesQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.advances), ref trendItemsElementNames, ItemsChoiceType.SOLSALORAdvancesQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.FirstLienMortgagesOverAssets), ref trendItemsElementNames, ItemsChoiceType.FirstMtg1To4FamLoansDivByAssetQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.FirstLienMortgagesOverAssets), ref trendItemsElementNames, ItemsChoiceType.FirstMtg1To4FamLoansDivByAssetQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.gaapcapital), ref trendItemsElementNames, ItemsChoiceType.GAAPCapitalQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.gaapcapital), ref trendItemsElementNames, ItemsChoiceType.GAAPCapitalQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.gaapcaplass), ref trendItemsElementNames, ItemsChoiceType.GAAPCaptialDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.gaapcaplass), ref trendItemsElementNames, ItemsChoiceType.GAAPCaptialDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.nongaapothr), ref trendItemsElementNames, ItemsChoiceType.GeneralLossReserveQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.nongaapothr), ref trendItemsElementNames, ItemsChoiceType.GeneralLossReserveQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.inctaxaaq), ref trendItemsElementNames, ItemsChoiceType.IncomeTaxDivByAAQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.inctaxaaq), ref trendItemsElementNames, ItemsChoiceType.IncomeTaxDivByAAQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.IncomeTaxQtr), ref trendItemsElementNames, ItemsChoiceType.IncomeTaxQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.IncomeTaxQtr), ref trendItemsElementNames, ItemsChoiceType.IncomeTaxQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.goodothinta), ref trendItemsElementNames, ItemsChoiceType.IntangibleAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.goodothinta), ref trendItemsElementNames, ItemsChoiceType.IntangibleAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.InterestExpenseOverAvgAssetsQtr), ref trendItemsElementNames, ItemsChoiceType.InterestExpenseDivByAAQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.InterestExpenseOverAvgAssetsQtr), ref trendItemsElementNames, ItemsChoiceType.InterestExpenseDivByAAQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.intexpq), ref trendItemsElementNames, ItemsChoiceType.InterestExpenseQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.intexpq), ref trendItemsElementNames, ItemsChoiceType.InterestExpenseQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.intincavaq), ref trendItemsElementNames, ItemsChoiceType.InterestIncomeDivByAAQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.intincavaq), ref trendItemsElementNames, ItemsChoiceType.InterestIncomeDivByAAQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.InterestIncomeQtr), ref trendItemsElementNames, ItemsChoiceType.InterestIncomeQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.InterestIncomeQtr), ref trendItemsElementNames, ItemsChoiceType.InterestIncomeQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.ln3089delass), ref trendItemsElementNames, ItemsChoiceType.Loans30To89DaysDelDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.ln3089delass), ref trendItemsElementNames, ItemsChoiceType.Loans30To89DaysDelDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.ln90delass), ref trendItemsElementNames, ItemsChoiceType.LoansGreaterThan90DaysDelDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.ln90delass), ref trendItemsElementNames, ItemsChoiceType.LoansGreaterThan90DaysDelDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.MultiFamilyLoansOverAssets), ref trendItemsElementNames, ItemsChoiceType.MultifamLoansDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.MultiFamilyLoansOverAssets), ref trendItemsElementNames, ItemsChoiceType.MultifamLoansDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.netchgoffq), ref trendItemsElementNames, ItemsChoiceType.NetChargeoffsPeriodQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.netchgoffq), ref trendItemsElementNames, ItemsChoiceType.NetChargeoffsPeriodQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.netincomeq), ref trendItemsElementNames, ItemsChoiceType.NetIncomePeriodQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.netincomeq), ref trendItemsElementNames, ItemsChoiceType.NetIncomePeriodQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.netincomeq), ref trendItemsElementNames, ItemsChoiceType.NetIncomeQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.netincomeq), ref trendItemsElementNames, ItemsChoiceType.NetIncomeQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.netincomeyr), ref trendItemsElementNames, ItemsChoiceType.NetIncomeYTDQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.netincomeyr), ref trendItemsElementNames, ItemsChoiceType.NetIncomeYTDQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.NetInterestIncomeOverAvgAssetsQtr), ref trendItemsElementNames, ItemsChoiceType.NetInterestIncomeDivByAAQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.NetInterestIncomeOverAvgAssetsQtr), ref trendItemsElementNames, ItemsChoiceType.NetInterestIncomeDivByAAQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.netintincq), ref trendItemsElementNames, ItemsChoiceType.NetInterestIncomeQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.netintincq), ref trendItemsElementNames, ItemsChoiceType.NetInterestIncomeQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.ntnoperincaaq), ref trendItemsElementNames, ItemsChoiceType.NetNonOperatingIncomeDivByAAQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.ntnoperincaaq), ref trendItemsElementNames, ItemsChoiceType.NetNonOperatingIncomeDivByAAQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.ntoperincaaq), ref trendItemsElementNames, ItemsChoiceType.NetOperatingIncomeDivByAAQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.ntoperincaaq), ref trendItemsElementNames, ItemsChoiceType.NetOperatingIncomeDivByAAQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.netoperincq), ref trendItemsElementNames, ItemsChoiceType.NetOperatingIncomePeriodQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.netoperincq), ref trendItemsElementNames, ItemsChoiceType.NetOperatingIncomePeriodQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.netoperincq), ref trendItemsElementNames, ItemsChoiceType.NetOperatingIncomeQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.netoperincq), ref trendItemsElementNames, ItemsChoiceType.NetOperatingIncomeQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.netoperincy), ref trendItemsElementNames, ItemsChoiceType.NetOperatingIncomeYTDQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.netoperincy), ref trendItemsElementNames, ItemsChoiceType.NetOperatingIncomeYTDQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.nonacclnass), ref trendItemsElementNames, ItemsChoiceType.NonAccuralLoansDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.nonacclnass), ref trendItemsElementNames, ItemsChoiceType.NonAccuralLoansDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.ntnoperincaa), ref trendItemsElementNames, ItemsChoiceType.NonOperatingIncomeQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.ntnoperincaa), ref trendItemsElementNames, ItemsChoiceType.NonOperatingIncomeQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.famlnsecbor), ref trendItemsElementNames, ItemsChoiceType.OnetoFoursPlusSecurDivByBorrowingsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.famlnsecbor), ref trendItemsElementNames, ItemsChoiceType.OnetoFoursPlusSecurDivByBorrowingsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.operexpaaq), ref trendItemsElementNames, ItemsChoiceType.OperatingExpenseDivByAAQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.operexpaaq), ref trendItemsElementNames, ItemsChoiceType.OperatingExpenseDivByAAQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.operexpq), ref trendItemsElementNames, ItemsChoiceType.OperatingExpenseQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.operexpq), ref trendItemsElementNames, ItemsChoiceType.OperatingExpenseQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.opermarq), ref trendItemsElementNames, ItemsChoiceType.OperatingMarginDivByAAQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.opermarq), ref trendItemsElementNames, ItemsChoiceType.OperatingMarginDivByAAQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.othadjq), ref trendItemsElementNames, ItemsChoiceType.OtherAdjustmentsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.othadjq), ref trendItemsElementNames, ItemsChoiceType.OtherAdjustmentsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.othoperincaaq), ref trendItemsElementNames, ItemsChoiceType.OtherOperatingIncomeDivByAAQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.othoperincaaq), ref trendItemsElementNames, ItemsChoiceType.OtherOperatingIncomeDivByAAQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.othoperincq), ref trendItemsElementNames, ItemsChoiceType.OtherOperatingIncomeQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.othoperincq), ref trendItemsElementNames, ItemsChoiceType.OtherOperatingIncomeQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.provloasavaq), ref trendItemsElementNames, ItemsChoiceType.ProvisionsforLoanLossDivByAAQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.provloasavaq), ref trendItemsElementNames, ItemsChoiceType.ProvisionsforLoanLossDivByAAQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.provlnlossq), ref trendItemsElementNames, ItemsChoiceType.ProvisionsforLossesQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.provlnlossq), ref trendItemsElementNames, ItemsChoiceType.ProvisionsforLossesQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.cycle), ref trendItemsElementNames, ItemsChoiceType.ReportingPeriodEndingQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.cycle), ref trendItemsElementNames, ItemsChoiceType.ReportingPeriodEndingQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.repassass), ref trendItemsElementNames, ItemsChoiceType.RepossessedAssetsDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.repassass), ref trendItemsElementNames, ItemsChoiceType.RepossessedAssetsDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.reslnass), ref trendItemsElementNames, ItemsChoiceType.RestructuredLoansDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.reslnass), ref trendItemsElementNames, ItemsChoiceType.RestructuredLoansDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.roayear), ref trendItemsElementNames, ItemsChoiceType.ReturnOnAssetsYTDAnnualQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.roayear), ref trendItemsElementNames, ItemsChoiceType.ReturnOnAssetsYTDAnnualQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.roayearq), ref trendItemsElementNames, ItemsChoiceType.ReturnonAssetsPerAnnQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.roayearq), ref trendItemsElementNames, ItemsChoiceType.ReturnonAssetsPerAnnQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.roayear), ref trendItemsElementNames, ItemsChoiceType.ReturnonAssetsYTDAnnQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.roayear), ref trendItemsElementNames, ItemsChoiceType.ReturnonAssetsYTDAnnQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.roeyearq), ref trendItemsElementNames, ItemsChoiceType.ReturnonEquityPerAnnQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.roeyearq), ref trendItemsElementNames, ItemsChoiceType.ReturnonEquityPerAnnQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.roeyear), ref trendItemsElementNames, ItemsChoiceType.ReturnonEquityYTDAnnQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.roeyear), ref trendItemsElementNames, ItemsChoiceType.ReturnonEquityYTDAnnQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.JuniorLiensOverAssets), ref trendItemsElementNames, ItemsChoiceType.SecondMtg1To4FamLoansDivByAssetQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.JuniorLiensOverAssets), ref trendItemsElementNames, ItemsChoiceType.SecondMtg1To4FamLoansDivByAssetQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.tangcapass), ref trendItemsElementNames, ItemsChoiceType.TangibleCapitalDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.tangcapass), ref trendItemsElementNames, ItemsChoiceType.TangibleCapitalDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.tangcapital), ref trendItemsElementNames, ItemsChoiceType.TangibleCapitalQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.tangcapital), ref trendItemsElementNames, ItemsChoiceType.TangibleCapitalQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.Tier1RiskBasedCapitalRatio), ref trendItemsElementNames, ItemsChoiceType.Tier1CapitalRatioQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.Tier1RiskBasedCapitalRatio), ref trendItemsElementNames, ItemsChoiceType.Tier1CapitalRatioQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.assets), ref trendItemsElementNames, ItemsChoiceType.TotalAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.assets), ref trendItemsElementNames, ItemsChoiceType.TotalAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.totborass), ref trendItemsElementNames, ItemsChoiceType.TotalBorrowingsDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.totborass), ref trendItemsElementNames, ItemsChoiceType.TotalBorrowingsDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.totdepass), ref trendItemsElementNames, ItemsChoiceType.TotalDepositsDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.totdepass), ref trendItemsElementNames, ItemsChoiceType.TotalDepositsDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.lossresass), ref trendItemsElementNames, ItemsChoiceType.TotalLossReserveDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.lossresass), ref trendItemsElementNames, ItemsChoiceType.TotalLossReserveDivByAssetsQuarter, ref i);
 
-                AddTrendItemValues(ref trendItems, Convert.ToDecimal(ibs.dellnreoass), ref trendItemsElementNames, ItemsChoiceType.TotalProblemAssetsDivByAssetsQuarter, ref i);
+                AddTrendItemValues(ref trendItems, Convert.ToDecimal(memberQuarter.dellnreoass), ref trendItemsElementNames, ItemsChoiceType.TotalProblemAssetsDivByAssetsQuarter, ref i);
 
                 Quarter quarter = new Quarter();
                 quarter.Items = trendItems;
