@@ -82,7 +82,7 @@ namespace SOLSALOR.SFDC.WebServices.MemberProfileRep
                 response.Rollover_Overnight = (decimal)memberCif.RO_DEP_BAL.Value;
             }
             response.status = true;
-            response.DocketNumber = Int32.Parse(docket.ToString());
+            response.DocketNumber = docket;
             response.BackendMessage = new SF_GetMemberProfile_PFResponseGetMemProfileResponseBackendMessage();
             response.BackendMessage.Description = new SF_GetMemberProfile_PFResponseGetMemProfileResponseBackendMessageDescription();
             response.BackendMessage.FieldID = new SF_GetMemberProfile_PFResponseGetMemProfileResponseBackendMessageFieldID();

@@ -221,7 +221,7 @@ namespace SOLSALOR.SFDC.WebServices.TrendAnalysisReport
             }
 
             getTrendAnalysisresponse.status = true;
-            getTrendAnalysisresponse.DocketNumber = int.Parse(docket.ToString());
+            getTrendAnalysisresponse.DocketNumber = docket;
             getTrendAnalysisresponse.UpdatedDate = DateTime.Now.ToShortDateString();
             getTrendAnalysisresponse.BackendMessage = new SF_GetTrendAnalysis_PFResponseGetTrendAnalysisResponseBackendMessage();
             getTrendAnalysisresponse.BackendMessage.Description = new SF_GetTrendAnalysis_PFResponseGetTrendAnalysisResponseBackendMessageDescription();
