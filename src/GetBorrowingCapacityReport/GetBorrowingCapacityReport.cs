@@ -22,30 +22,30 @@ namespace SOLSALOR.SFDC.WebServices.GetBorrowingCapacityReport
             SF_GetBorCap_PFResponseGetBorCapResponse response = new SF_GetBorCap_PFResponseGetBorCapResponse();
             DataClasses1DataContext d1c = new DataClasses1DataContext();
             response.BorrowingCapacityInfo = new SF_GetBorCap_PFResponseGetBorCapResponseBorrowingCapacityInfo();
-            var detail = d1c.CIFs.Where(cif => cif.DOCKET == docket).Select(cif => new { cif = cif }).Single();
+            var detail = d1c.CIFs.Where(cif => cif.DOCKET == docket).Single();
             response.BorrowingCapacityInfo.UpdatedDate = DateTime.Now.ToShortDateString();
-            response.BorrowingCapacityInfo.CAPSTOCK_MSIB = Convert.ToDecimal(detail.cif.CAPSTOCK_MSIB.Value);
-            response.BorrowingCapacityInfo.CAPSTOCK_BAL = Convert.ToDecimal(detail.cif.CAPSTOCK_BAL.Value);
-            response.BorrowingCapacityInfo.CAPSTOCK_MSIR = Convert.ToDecimal(detail.cif.CAPSTOCK_MSIR.Value);
-            response.BorrowingCapacityInfo.CAPSTOCK_MPF_REQ = Convert.ToDecimal(detail.cif.CAPSTOCK_MPF_REQ.Value);
-            decimal CStockBalAvail = Convert.ToDecimal(detail.cif.CAPSTOCK_BAL.Value) - Convert.ToDecimal(detail.cif.CAPSTOCK_MSIR.Value) - Convert.ToDecimal(detail.cif.CAPSTOCK_MPF_REQ.Value);
+            response.BorrowingCapacityInfo.CAPSTOCK_MSIB = Convert.ToDecimal(detail.CAPSTOCK_MSIB.Value);
+            response.BorrowingCapacityInfo.CAPSTOCK_BAL = Convert.ToDecimal(detail.CAPSTOCK_BAL.Value);
+            response.BorrowingCapacityInfo.CAPSTOCK_MSIR = Convert.ToDecimal(detail.CAPSTOCK_MSIR.Value);
+            response.BorrowingCapacityInfo.CAPSTOCK_MPF_REQ = Convert.ToDecimal(detail.CAPSTOCK_MPF_REQ.Value);
+            decimal CStockBalAvail = Convert.ToDecimal(detail.CAPSTOCK_BAL.Value) - Convert.ToDecimal(detail.CAPSTOCK_MSIR.Value) - Convert.ToDecimal(detail.CAPSTOCK_MPF_REQ.Value);
             response.BorrowingCapacityInfo.CStockBalAvail = CStockBalAvail;
-            response.BorrowingCapacityInfo.COM_BAL = Convert.ToDecimal(detail.cif.COM_BAL.Value);
-            response.BorrowingCapacityInfo.IDEAL_BAL = Convert.ToDecimal(detail.cif.IDEAL_BAL.Value);
-            response.BorrowingCapacityInfo.OTHRC_BAL = Convert.ToDecimal(detail.cif.OTHRC_BAL.Value);
+            response.BorrowingCapacityInfo.COM_BAL = Convert.ToDecimal(detail.COM_BAL.Value);
+            response.BorrowingCapacityInfo.IDEAL_BAL = Convert.ToDecimal(detail.IDEAL_BAL.Value);
+            response.BorrowingCapacityInfo.OTHRC_BAL = Convert.ToDecimal(detail.OTHRC_BAL.Value);
             decimal TotalBorrCap = CStockBalAvail / 0.045M;
             response.BorrowingCapacityInfo.TotalBorrCap = TotalBorrCap;
-            decimal TotAdvBal = Convert.ToDecimal(detail.cif.COM_BAL.Value) + Convert.ToDecimal(detail.cif.IDEAL_BAL.Value) + Convert.ToDecimal(detail.cif.OTHRC_BAL.Value);
+            decimal TotAdvBal = Convert.ToDecimal(detail.COM_BAL.Value) + Convert.ToDecimal(detail.IDEAL_BAL.Value) + Convert.ToDecimal(detail.OTHRC_BAL.Value);
             response.BorrowingCapacityInfo.TotAdvBal = TotAdvBal;
-            decimal ON_ADV_BAL = Convert.ToDecimal(detail.cif.ON_ADV_BAL.Value);
+            decimal ON_ADV_BAL = Convert.ToDecimal(detail.ON_ADV_BAL.Value);
             response.BorrowingCapacityInfo.ON_ADV_BAL = ON_ADV_BAL;
-            decimal THREE_MO_ADV = Convert.ToDecimal(detail.cif.THREE_MO_ADV.Value);
+            decimal THREE_MO_ADV = Convert.ToDecimal(detail.THREE_MO_ADV.Value);
             response.BorrowingCapacityInfo.THREE_MO_ADV = THREE_MO_ADV;
             decimal TermAdvBal = TotAdvBal - ON_ADV_BAL - THREE_MO_ADV;
             response.BorrowingCapacityInfo.TermAdvBal = TermAdvBal;
-            decimal LOC_BAL = Convert.ToDecimal(detail.cif.LOC_BAL.Value);
+            decimal LOC_BAL = Convert.ToDecimal(detail.LOC_BAL.Value);
             response.BorrowingCapacityInfo.LOC_BAL = LOC_BAL;
-            decimal SWAP_EXP = Convert.ToDecimal(detail.cif.SWAP_EXP.Value);
+            decimal SWAP_EXP = Convert.ToDecimal(detail.SWAP_EXP.Value);
             response.BorrowingCapacityInfo.SWAP_EXP = SWAP_EXP;
             decimal TotCreditAdv = TotAdvBal + LOC_BAL + SWAP_EXP;
             response.BorrowingCapacityInfo.TotCreditAdv = TotCreditAdv;
@@ -55,28 +55,28 @@ namespace SOLSALOR.SFDC.WebServices.GetBorrowingCapacityReport
             response.BorrowingCapacityInfo.CapStkExcess = CapStkExcess;
             decimal AvailBorrCap = CapStkExcess / 0.045M;
             response.BorrowingCapacityInfo.AvailBorrCap = AvailBorrCap;
-            decimal IDEAL_LINE = Convert.ToDecimal(detail.cif.IDEAL_LINE.Value);
+            decimal IDEAL_LINE = Convert.ToDecimal(detail.IDEAL_LINE.Value);
             response.BorrowingCapacityInfo.IDEAL_LINE = IDEAL_LINE;
-            decimal OTHER_LINES = Convert.ToDecimal(detail.cif.OTHER_LINES.Value);
+            decimal OTHER_LINES = Convert.ToDecimal(detail.OTHER_LINES.Value);
             response.BorrowingCapacityInfo.OTHER_LINES = OTHER_LINES;
-            decimal LN_ACR_INT = Convert.ToDecimal(detail.cif.LN_ACR_INT.Value);
+            decimal LN_ACR_INT = Convert.ToDecimal(detail.LN_ACR_INT.Value);
             response.BorrowingCapacityInfo.LN_ACR_INT = LN_ACR_INT;
-            decimal CE_FEE = Convert.ToDecimal(detail.cif.CE_FEE.Value);
+            decimal CE_FEE = Convert.ToDecimal(detail.CE_FEE.Value);
             response.BorrowingCapacityInfo.CE_FEE = CE_FEE;
             decimal TotCreditExt = IDEAL_LINE + OTHER_LINES + LN_ACR_INT + CE_FEE;
             response.BorrowingCapacityInfo.TotCreditExt = TotCreditExt;
             decimal TotalOutCredit = TotCreditAdv + OTHER_LINES + IDEAL_LINE;
             response.BorrowingCapacityInfo.TotalOutCredit = TotalOutCredit;
-            decimal MPF_UNPART_OUT = Convert.ToDecimal(detail.cif.MPF_UNPART_OUT.Value);
+            decimal MPF_UNPART_OUT = Convert.ToDecimal(detail.MPF_UNPART_OUT.Value);
             response.BorrowingCapacityInfo.MPF_UNPART_OUT = MPF_UNPART_OUT;
-            decimal MPF_DC = Convert.ToDecimal(detail.cif.MPF_DC.Value);
+            decimal MPF_DC = Convert.ToDecimal(detail.MPF_DC.Value);
             response.BorrowingCapacityInfo.MPF_DC = MPF_DC;
             decimal TotMpf = MPF_UNPART_OUT + MPF_DC;
             response.BorrowingCapacityInfo.TotMpf = TotMpf;
-            response.BorrowingCapacityInfo.UNDISBURSED = Convert.ToDecimal(detail.cif.UNDISBURSED.Value);
-            response.BorrowingCapacityInfo.ForwardTot = Convert.ToDecimal(detail.cif.UNDISBURSED.Value);
+            response.BorrowingCapacityInfo.UNDISBURSED = Convert.ToDecimal(detail.UNDISBURSED.Value);
+            response.BorrowingCapacityInfo.ForwardTot = Convert.ToDecimal(detail.UNDISBURSED.Value);
             response.BorrowingCapacityInfo.AsOfDate = DateTime.Now.AddDays(-1).ToString();
-            response.BorrowingCapacityInfo.COLLAT_STATUS = detail.cif.COLLAT_STATUS;
+            response.BorrowingCapacityInfo.COLLAT_STATUS = detail.COLLAT_STATUS;
             response.CollateralData = new SF_GetBorCap_PFResponseGetBorCapResponseCollateralData();
             decimal MARGIN_VALUE_SUM;
             try
@@ -90,9 +90,8 @@ namespace SOLSALOR.SFDC.WebServices.GetBorrowingCapacityReport
                 response.CollateralData.LessActivityStkBalAvail = CStockBalAvail;
                 response.CollateralData.ActivityStockPurReqToAdvcsBorrCap = ActivityStockReqToAdvcsBorrCap - CStockBalAvail;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string m = ex.Message;
                 response.CollateralData.TotalDiscBalofCollateral = new decimal(0);
                 response.CollateralData.LessTotalCreditSubjecttoCollat = TotalOutCredit;
                 response.CollateralData.AvailBorrCapbasedonCapitalStock = 0d;
@@ -104,18 +103,18 @@ namespace SOLSALOR.SFDC.WebServices.GetBorrowingCapacityReport
             response.CollateralData.CollateralTypes = new System.Collections.Generic.List<SF_GetBorCap_PFResponseGetBorCapResponseCollateralDataCollateral>();
             try
             {
-                var detailCollateral = d1c.Z_COL_WORKSHEET_DETAILs.Where(col => col.PERSONAL_NO == docket.ToString()).Select(col => new { col = col });
+                var detailCollateral = d1c.Z_COL_WORKSHEET_DETAILs.Where(col => col.PERSONAL_NO == docket.ToString());
                 int rowCount = 0;
                 foreach (var row in detailCollateral)
                 {
                     SF_GetBorCap_PFResponseGetBorCapResponseCollateralDataCollateral objCollateralDetail = new SF_GetBorCap_PFResponseGetBorCapResponseCollateralDataCollateral();
-                    objCollateralDetail.Collateral_Type = row.col.DESCRIPTION;
-                    objCollateralDetail.Book_Value = row.col.BV;
-                    objCollateralDetail.Current_Value = row.col.MV;
-                    objCollateralDetail.Haircut_Percentage = 100 - row.col.CUSTOM_HAIRCUT;
-                    objCollateralDetail.Adjustment_Percentage = row.col.ADJUSTMENT_PERCENTAGE;
-                    objCollateralDetail.Discounted_Balance = row.col.MARGIN_VALUE;
-                    objCollateralDetail.As_Of_Date = row.col.AS_OF_DATE;
+                    objCollateralDetail.Collateral_Type = row.DESCRIPTION;
+                    objCollateralDetail.Book_Value = row.BV;
+                    objCollateralDetail.Current_Value = row.MV;
+                    objCollateralDetail.Haircut_Percentage = 100 - row.CUSTOM_HAIRCUT;
+                    objCollateralDetail.Adjustment_Percentage = row.ADJUSTMENT_PERCENTAGE;
+                    objCollateralDetail.Discounted_Balance = row.MARGIN_VALUE;
+                    objCollateralDetail.As_Of_Date = row.AS_OF_DATE;
 
                     response.CollateralData.CollateralTypes.Add(objCollateralDetail);
                     rowCount++;
@@ -126,9 +125,8 @@ namespace SOLSALOR.SFDC.WebServices.GetBorrowingCapacityReport
                     response.CollateralData.CollateralTypes.Add(objCollateralDetail);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string m = ex.Message;
                 SF_GetBorCap_PFResponseGetBorCapResponseCollateralDataCollateral objCollateralDetail = NoCollateralPledge();
                 response.CollateralData.CollateralTypes.Add(objCollateralDetail);
             }
