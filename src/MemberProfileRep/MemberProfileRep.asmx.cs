@@ -46,8 +46,6 @@ namespace SOLSALOR.SFDC.WebServices.MemberProfileRep
                                    orderby crs.cycle descending
                                    select crs).FirstOrDefault();
             response.Date_Updated = DateTime.Now.ToShortDateString();
-            if (memberCif != null)
-                response.Current_Balance = Convert.ToDecimal(memberCif.COM_BAL + memberCif.IDEAL_BAL + memberCif.OTHRC_BAL);
             if (memberLastLoan != null)
             {
                 response.Most_Recent_Disbursement = memberLastLoan.DISB_DATE.ToString();
@@ -66,6 +64,7 @@ namespace SOLSALOR.SFDC.WebServices.MemberProfileRep
             }
             if (memberCif != null)
             {
+                response.Current_Balance = Convert.ToDecimal(memberCif.COM_BAL + memberCif.IDEAL_BAL + memberCif.OTHRC_BAL);
                 response.Ideal_Way_Credit_LineCred = (decimal)memberCif.IDEAL_LINE.Value;
                 response.Ideal_Way_Credit_LineCred = 0;//EMPTY
                 response.Ideal_Way_Credit_LineOut = (decimal)memberCif.IDEAL_BAL.Value;
