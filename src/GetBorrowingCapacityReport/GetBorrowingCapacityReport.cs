@@ -92,12 +92,12 @@ namespace SOLSALOR.SFDC.WebServices.GetBorrowingCapacityReport
             }
             catch (Exception)
             {
-                response.CollateralData.TotalDiscBalofCollateral = new decimal(0);
+                response.CollateralData.TotalDiscBalofCollateral = 0M;
                 response.CollateralData.LessTotalCreditSubjecttoCollat = TotalOutCredit;
                 response.CollateralData.AvailBorrCapbasedonCapitalStock = 0d;
-                response.CollateralData.ActivityStockReqToAdvcsBorrCap = new decimal(0);
+                response.CollateralData.ActivityStockReqToAdvcsBorrCap = 0M;
                 response.CollateralData.LessActivityStkBalAvail = CStockBalAvail;
-                response.CollateralData.ActivityStockPurReqToAdvcsBorrCap = new decimal(0);
+                response.CollateralData.ActivityStockPurReqToAdvcsBorrCap = 0M;
             }
             
             response.CollateralData.CollateralTypes = new System.Collections.Generic.List<SF_GetBorCap_PFResponseGetBorCapResponseCollateralDataCollateral>();
@@ -144,11 +144,11 @@ namespace SOLSALOR.SFDC.WebServices.GetBorrowingCapacityReport
             return new SF_GetBorCap_PFResponseGetBorCapResponseCollateralDataCollateral()
             {
                 Collateral_Type = " ",
-                Book_Value = new decimal(0),
-                Current_Value = new decimal(0),
-                Haircut_Percentage = new decimal(0),
-                Adjustment_Percentage = new decimal(0),
-                Discounted_Balance = new decimal(0)
+                Book_Value = 0M,
+                Current_Value = 0M,
+                Haircut_Percentage = 0M,
+                Adjustment_Percentage = 0M,
+                Discounted_Balance = 0M
             };
         }
     }
